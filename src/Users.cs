@@ -11,51 +11,51 @@ namespace PaginationEntity
     /// </summary>
     public class Users
     {
-        private int N_int;
+        private int Id_;
         /// <summary>
         /// record id
         /// </summary>
         [Key]
         public int Id
-        { get { return N_int; }
-            set { N_int = value; }
+        { get { return Id_; }
+            set { Id_ = value; }
         }
 
 
-        private string N_scr;
+        private string Name_;
         /// <summary>
         /// User Name
         /// </summary>
         public string Name
         {
-            get { return N_scr; }
-            set { N_scr = value; }
+            get { return Name_; }
+            set { Name_ = value; }
         }
 
 
 
 
-        private string N_scra;
+        private string Address_;
         /// <summary>
         /// User Address
         /// </summary>
         public string Address
         {
-            get { return N_scra; }
-            set { N_scra = value; }
+            get { return Address_; }
+            set { Address_ = value; }
         }
 
         /// <summary>
         /// Held as text, so leading zeros and signs such as plus are kept.
         /// </summary>
-        private string N_scr_pn;
+        private string Phone_Number_;
         /// <summary>
         /// User Phone Number
         /// </summary>
         public string Phone_Number
         {
-            get { return N_scr_pn; }
-            set { N_scr_pn = value; }
+            get { return Phone_Number_; }
+            set { Phone_Number_ = value; }
         }
 
         
